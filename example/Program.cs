@@ -12,16 +12,17 @@ namespace Example
     /// Plugs a simulated Oak P sensor that measures the pressure and temperature given,
     /// starts the Oak P service and reads its state through the proxy
     /// </summary>
-    static class Program
+    public static class Program
     {
-        static int Main(string[] args)
+        public static int Main(string[] args)
         {
-            if (args.Length != 2)
+            float pressure, temperature;
+            if (args.Length != 2 || !float.TryParse(args[0], NumberStyles.Float, CultureInfo.InvariantCulture, out pressure) || !float.TryParse(args[1], NumberStyles.Float, CultureInfo.InvariantCulture, out temperature))
             {
                 Console.Error.WriteLine("usage: dotnet run --project example -- <pressure> <temperature>");
                 return 2;
             }
-            OakSensor.Plug(@"\\?\hid#vid_1b67&pid_0002#oak_p_1", float.Parse(args[0], CultureInfo.InvariantCulture), float.Parse(args[1], CultureInfo.InvariantCulture));
+            OakSensor.Plug(@"\\?\hid#vid_1b67&pid_0002#oak_p_1", pressure, temperature);
 
             ConstructorPort host = new ConstructorPort();
             DsspResponsePort<CreateResponse> created = Contract.CreateService(host);
