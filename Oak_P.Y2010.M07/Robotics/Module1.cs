@@ -15,7 +15,7 @@ namespace Robotics
     {
         static readonly Dictionary<string, OakSensor> _sensors = new Dictionary<string, OakSensor>();
 
-        public static void Oak_Initialize_a()
+        public static void OpenSensors()
         {
             foreach (string devicePath in OakSensor.Attached())
             {
@@ -23,7 +23,7 @@ namespace Robotics
             }
         }
 
-        public static Fault mh(string reason)
+        public static Fault CreateFault(string reason)
         {
             return new Fault { Reason = reason };
         }
@@ -47,7 +47,7 @@ namespace Robotics
             }
             catch (Exception e)
             {
-                responsePort.Post(mh(e.Message));
+                responsePort.Post(CreateFault(e.Message));
                 return;
             }
             responsePort.Post(answer);
@@ -58,62 +58,62 @@ namespace Robotics
             Answer(responsePort, devicePath, volatileMem, memory => { set(memory); return new DefaultUpdateResponseType(); });
         }
 
-        public static void mi(SetReportMode reportMode, string devicePath)
+        public static void SetReportMode(SetReportMode reportMode, string devicePath)
         {
             Set(reportMode.ResponsePort, devicePath, reportMode.Body.VolatileMem, memory => memory.ReportMode = reportMode.Body.ReportMode);
         }
 
-        public static void mj(GetReportMode reportMode, string devicePath)
+        public static void GetReportMode(GetReportMode reportMode, string devicePath)
         {
             Answer(reportMode.ResponsePort, devicePath, reportMode.Body.VolatileMem, memory => new GetReportModeResponse { ReportMode = memory.ReportMode });
         }
 
-        public static void mk(SetLedMode ledMode, string devicePath)
+        public static void SetLedMode(SetLedMode ledMode, string devicePath)
         {
             Set(ledMode.ResponsePort, devicePath, ledMode.Body.VolatileMem, memory => memory.LedMode = ledMode.Body.LedMode);
         }
 
-        public static void ml(GetLedMode ledMode, string devicePath)
+        public static void GetLedMode(GetLedMode ledMode, string devicePath)
         {
             Answer(ledMode.ResponsePort, devicePath, ledMode.Body.VolatileMem, memory => new GetLedModeResponse { LedMode = memory.LedMode });
         }
 
-        public static void mm(SetReportRate reportRate, string devicePath)
+        public static void SetReportRate(SetReportRate reportRate, string devicePath)
         {
             Set(reportRate.ResponsePort, devicePath, reportRate.Body.VolatileMem, memory => memory.ReportRate = reportRate.Body.ReportRate);
         }
 
-        public static void mn(GetReportRate reportRate, string devicePath)
+        public static void GetReportRate(GetReportRate reportRate, string devicePath)
         {
             Answer(reportRate.ResponsePort, devicePath, reportRate.Body.VolatileMem, memory => new GetReportRateResponse { ReportRate = memory.ReportRate });
         }
 
-        public static void mo(SetSampleRate sampleRate, string devicePath)
+        public static void SetSampleRate(SetSampleRate sampleRate, string devicePath)
         {
             Set(sampleRate.ResponsePort, devicePath, sampleRate.Body.VolatileMem, memory => memory.SampleRate = sampleRate.Body.SampleRate);
         }
 
-        public static void mp(GetSampleRate sampleRate, string devicePath)
+        public static void GetSampleRate(GetSampleRate sampleRate, string devicePath)
         {
             Answer(sampleRate.ResponsePort, devicePath, sampleRate.Body.VolatileMem, memory => new GetSampleRateResponse { SampleRate = memory.SampleRate });
         }
 
-        public static void mq(SetUserDeviceName userDeviceName, string devicePath)
+        public static void SetUserDeviceName(SetUserDeviceName userDeviceName, string devicePath)
         {
             Set(userDeviceName.ResponsePort, devicePath, userDeviceName.Body.VolatileMem, memory => memory.UserDeviceName = userDeviceName.Body.UserDeviceName);
         }
 
-        public static void mr(GetUserDeviceName userDeviceName, string devicePath)
+        public static void GetUserDeviceName(GetUserDeviceName userDeviceName, string devicePath)
         {
             Answer(userDeviceName.ResponsePort, devicePath, userDeviceName.Body.VolatileMem, memory => new GetUserDeviceNameResponse { UserDeviceName = memory.UserDeviceName });
         }
 
-        public static void ms(SetUserChannelName userChannelName, string devicePath)
+        public static void SetUserChannelName(SetUserChannelName userChannelName, string devicePath)
         {
             Set(userChannelName.ResponsePort, devicePath, userChannelName.Body.VolatileMem, memory => memory.UserChannelNames[userChannelName.Body.Channel] = userChannelName.Body.UserChannelName);
         }
 
-        public static void mt(GetUserChannelName userChannelName, string devicePath)
+        public static void GetUserChannelName(GetUserChannelName userChannelName, string devicePath)
         {
             Answer(userChannelName.ResponsePort, devicePath, userChannelName.Body.VolatileMem, memory => new GetUserChannelNameResponse { UserChannelName = memory.UserChannelNames[userChannelName.Body.Channel] });
         }

@@ -39,7 +39,7 @@ namespace Robotics
             {
                 _state.initialize();
             }
-            Module1.Oak_Initialize_a();
+            Module1.OpenSensors();
             base.Start();
         }
         #region Service Handlers
@@ -49,7 +49,7 @@ namespace Robotics
         {
             if (_state.update() == false)
             {
-                get.ResponsePort.Post(Module1.mh("GetHandler failed"));
+                get.ResponsePort.Post(Module1.CreateFault("GetHandler failed"));
             }
             else
             {
@@ -62,7 +62,7 @@ namespace Robotics
         {
             if (_state.update() == false)
             {
-                httpGet.ResponsePort.Post(Module1.mh("HttpGetHandler failed"));
+                httpGet.ResponsePort.Post(Module1.CreateFault("HttpGetHandler failed"));
             }
             else
             {
@@ -72,70 +72,70 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void SetReportModeHandler(SetReportMode reportMode)
         {
-            Module1.mi(reportMode,_state.devicePath_);
+            Module1.SetReportMode(reportMode,_state.devicePath_);
         }
 
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void GetReportModeHandler(GetReportMode reportMode)
         {
-            Module1.mj(reportMode, _state.devicePath_);
+            Module1.GetReportMode(reportMode, _state.devicePath_);
         }
 
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void SetLedModeHandler(SetLedMode ledMode)
         {
-            Module1.mk(ledMode, _state.devicePath_);
+            Module1.SetLedMode(ledMode, _state.devicePath_);
         }
 
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void GetLedModeHandler(GetLedMode ledMode)
         {
-            Module1.ml(ledMode, _state.devicePath_);
+            Module1.GetLedMode(ledMode, _state.devicePath_);
         }
 
 
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void SetReportRateHandler(SetReportRate reportRate)
         {
-            Module1.mm(reportRate, _state.devicePath_);
+            Module1.SetReportRate(reportRate, _state.devicePath_);
         }
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void GetReportRateHandler(GetReportRate reportRate)
         {
-            Module1.mn(reportRate, _state.devicePath_);
+            Module1.GetReportRate(reportRate, _state.devicePath_);
         }
 
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void SetSampleRateHandler(SetSampleRate sampleRate)
         {
-            Module1.mo(sampleRate, _state.devicePath_);
+            Module1.SetSampleRate(sampleRate, _state.devicePath_);
         }
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void GetSampleRateHandler(GetSampleRate sampleRate)
         {
-            Module1.mp(sampleRate, _state.devicePath_);
+            Module1.GetSampleRate(sampleRate, _state.devicePath_);
         }
 
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void SetUserDeviceNameHandler(SetUserDeviceName userDeviceName)
         {
-            Module1.mq(userDeviceName, _state.devicePath_);
+            Module1.SetUserDeviceName(userDeviceName, _state.devicePath_);
         }
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void GetUserDeviceNameHandler(GetUserDeviceName userDeviceName)
         {
-            Module1.mr(userDeviceName, _state.devicePath_);
+            Module1.GetUserDeviceName(userDeviceName, _state.devicePath_);
         }
 
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
-        public void SetUserChannelNameHandler(SetUserChannelName userDeviceName)
+        public void SetUserChannelNameHandler(SetUserChannelName userChannelName)
         {
-            Module1.ms(userDeviceName, _state.devicePath_);
+            Module1.SetUserChannelName(userChannelName, _state.devicePath_);
         }
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
-        public void GetUserChannelNameHandler(GetUserChannelName userDeviceName)
+        public void GetUserChannelNameHandler(GetUserChannelName userChannelName)
         {
-            Module1.mt(userDeviceName, _state.devicePath_);
+            Module1.GetUserChannelName(userChannelName, _state.devicePath_);
         }
         #endregion
     }
