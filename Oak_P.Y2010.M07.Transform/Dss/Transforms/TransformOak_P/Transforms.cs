@@ -1,7 +1,6 @@
 using Microsoft.Dss.Core.Attributes;
 using Microsoft.Dss.Core.Transforms;
-using dssp = Microsoft.Dss.Core.DsspHttp;
-using Drive = Robotics.Proxy;
+using Proxy = Robotics.Proxy;
 
 namespace Dss.Transforms.TransformOak_P
 {
@@ -20,81 +19,81 @@ namespace Dss.Transforms.TransformOak_P
         /// </summary>
         public static void Register()
         {
-            AddProxyTransform(typeof(Drive.Oak_PState), new Transform(Robotics_Proxy_Oak_PState_TO_Robotics_Oak_PState));
+            AddProxyTransform(typeof(Proxy.Oak_PState), new Transform(Robotics_Proxy_Oak_PState_TO_Robotics_Oak_PState));
             AddSourceTransform(typeof(Robotics.Oak_PState), new Transform(Robotics_Oak_PState_TO_Robotics_Proxy_Oak_PState));
-            AddProxyTransform(typeof(Drive.SetReportModeQuery), new Transform(Robotics_Proxy_SetReportModeQuery_TO_Robotics_SetReportModeQuery));
+            AddProxyTransform(typeof(Proxy.SetReportModeQuery), new Transform(Robotics_Proxy_SetReportModeQuery_TO_Robotics_SetReportModeQuery));
             AddSourceTransform(typeof(Robotics.SetReportModeQuery), new Transform(Robotics_SetReportModeQuery_TO_Robotics_Proxy_SetReportModeQuery));
-            AddProxyTransform(typeof(Drive.GetReportModeQuery), new Transform(Robotics_Proxy_GetReportModeQuery_TO_Robotics_GetReportModeQuery));
+            AddProxyTransform(typeof(Proxy.GetReportModeQuery), new Transform(Robotics_Proxy_GetReportModeQuery_TO_Robotics_GetReportModeQuery));
             AddSourceTransform(typeof(Robotics.GetReportModeQuery), new Transform(Robotics_GetReportModeQuery_TO_Robotics_Proxy_GetReportModeQuery));
-            AddProxyTransform(typeof(Drive.GetReportModeResponse), new Transform(Robotics_Proxy_GetReportModeResponse_TO_Robotics_GetReportModeResponse));
+            AddProxyTransform(typeof(Proxy.GetReportModeResponse), new Transform(Robotics_Proxy_GetReportModeResponse_TO_Robotics_GetReportModeResponse));
             AddSourceTransform(typeof(Robotics.GetReportModeResponse), new Transform(Robotics_GetReportModeResponse_TO_Robotics_Proxy_GetReportModeResponse));
-            AddProxyTransform(typeof(Drive.SetLedModeQuery), new Transform(Robotics_Proxy_SetLedModeQuery_TO_Robotics_SetLedModeQuery));
+            AddProxyTransform(typeof(Proxy.SetLedModeQuery), new Transform(Robotics_Proxy_SetLedModeQuery_TO_Robotics_SetLedModeQuery));
             AddSourceTransform(typeof(Robotics.SetLedModeQuery), new Transform(Robotics_SetLedModeQuery_TO_Robotics_Proxy_SetLedModeQuery));
-            AddProxyTransform(typeof(Drive.GetLedModeQuery), new Transform(Robotics_Proxy_GetLedModeQuery_TO_Robotics_GetLedModeQuery));
+            AddProxyTransform(typeof(Proxy.GetLedModeQuery), new Transform(Robotics_Proxy_GetLedModeQuery_TO_Robotics_GetLedModeQuery));
             AddSourceTransform(typeof(Robotics.GetLedModeQuery), new Transform(Robotics_GetLedModeQuery_TO_Robotics_Proxy_GetLedModeQuery));
-            AddProxyTransform(typeof(Drive.GetLedModeResponse), new Transform(Robotics_Proxy_GetLedModeResponse_TO_Robotics_GetLedModeResponse));
+            AddProxyTransform(typeof(Proxy.GetLedModeResponse), new Transform(Robotics_Proxy_GetLedModeResponse_TO_Robotics_GetLedModeResponse));
             AddSourceTransform(typeof(Robotics.GetLedModeResponse), new Transform(Robotics_GetLedModeResponse_TO_Robotics_Proxy_GetLedModeResponse));
-            AddProxyTransform(typeof(Drive.GetReportRateQuery), new Transform(Robotics_Proxy_GetReportRateQuery_TO_Robotics_GetReportRateQuery));
+            AddProxyTransform(typeof(Proxy.GetReportRateQuery), new Transform(Robotics_Proxy_GetReportRateQuery_TO_Robotics_GetReportRateQuery));
             AddSourceTransform(typeof(Robotics.GetReportRateQuery), new Transform(Robotics_GetReportRateQuery_TO_Robotics_Proxy_GetReportRateQuery));
-            AddProxyTransform(typeof(Drive.GetReportRateResponse), new Transform(Robotics_Proxy_GetReportRateResponse_TO_Robotics_GetReportRateResponse));
+            AddProxyTransform(typeof(Proxy.GetReportRateResponse), new Transform(Robotics_Proxy_GetReportRateResponse_TO_Robotics_GetReportRateResponse));
             AddSourceTransform(typeof(Robotics.GetReportRateResponse), new Transform(Robotics_GetReportRateResponse_TO_Robotics_Proxy_GetReportRateResponse));
-            AddProxyTransform(typeof(Drive.SetReportRateQuery), new Transform(Robotics_Proxy_SetReportRateQuery_TO_Robotics_SetReportRateQuery));
+            AddProxyTransform(typeof(Proxy.SetReportRateQuery), new Transform(Robotics_Proxy_SetReportRateQuery_TO_Robotics_SetReportRateQuery));
             AddSourceTransform(typeof(Robotics.SetReportRateQuery), new Transform(Robotics_SetReportRateQuery_TO_Robotics_Proxy_SetReportRateQuery));
-            AddProxyTransform(typeof(Drive.SetSampleRateQuery), new Transform(Robotics_Proxy_SetSampleRateQuery_TO_Robotics_SetSampleRateQuery));
+            AddProxyTransform(typeof(Proxy.SetSampleRateQuery), new Transform(Robotics_Proxy_SetSampleRateQuery_TO_Robotics_SetSampleRateQuery));
             AddSourceTransform(typeof(Robotics.SetSampleRateQuery), new Transform(Robotics_SetSampleRateQuery_TO_Robotics_Proxy_SetSampleRateQuery));
-            AddProxyTransform(typeof(Drive.GetSampleRateQuery), new Transform(Robotics_Proxy_GetSampleRateQuery_TO_Robotics_GetSampleRateQuery));
+            AddProxyTransform(typeof(Proxy.GetSampleRateQuery), new Transform(Robotics_Proxy_GetSampleRateQuery_TO_Robotics_GetSampleRateQuery));
             AddSourceTransform(typeof(Robotics.GetSampleRateQuery), new Transform(Robotics_GetSampleRateQuery_TO_Robotics_Proxy_GetSampleRateQuery));
-            AddProxyTransform(typeof(Drive.GetSampleRateResponse), new Transform(Robotics_Proxy_GetSampleRateResponse_TO_Robotics_GetSampleRateResponse));
+            AddProxyTransform(typeof(Proxy.GetSampleRateResponse), new Transform(Robotics_Proxy_GetSampleRateResponse_TO_Robotics_GetSampleRateResponse));
             AddSourceTransform(typeof(Robotics.GetSampleRateResponse), new Transform(Robotics_GetSampleRateResponse_TO_Robotics_Proxy_GetSampleRateResponse));
-            AddProxyTransform(typeof(Drive.SetUserDeviceNameQuery), new Transform(Robotics_Proxy_SetUserDeviceNameQuery_TO_Robotics_SetUserDeviceNameQuery));
+            AddProxyTransform(typeof(Proxy.SetUserDeviceNameQuery), new Transform(Robotics_Proxy_SetUserDeviceNameQuery_TO_Robotics_SetUserDeviceNameQuery));
             AddSourceTransform(typeof(Robotics.SetUserDeviceNameQuery), new Transform(Robotics_SetUserDeviceNameQuery_TO_Robotics_Proxy_SetUserDeviceNameQuery));
-            AddProxyTransform(typeof(Drive.GetUserDeviceNameQuery), new Transform(Robotics_Proxy_GetUserDeviceNameQuery_TO_Robotics_GetUserDeviceNameQuery));
+            AddProxyTransform(typeof(Proxy.GetUserDeviceNameQuery), new Transform(Robotics_Proxy_GetUserDeviceNameQuery_TO_Robotics_GetUserDeviceNameQuery));
             AddSourceTransform(typeof(Robotics.GetUserDeviceNameQuery), new Transform(Robotics_GetUserDeviceNameQuery_TO_Robotics_Proxy_GetUserDeviceNameQuery));
-            AddProxyTransform(typeof(Drive.GetUserDeviceNameResponse), new Transform(Robotics_Proxy_GetUserDeviceNameResponse_TO_Robotics_GetUserDeviceNameResponse));
+            AddProxyTransform(typeof(Proxy.GetUserDeviceNameResponse), new Transform(Robotics_Proxy_GetUserDeviceNameResponse_TO_Robotics_GetUserDeviceNameResponse));
             AddSourceTransform(typeof(Robotics.GetUserDeviceNameResponse), new Transform(Robotics_GetUserDeviceNameResponse_TO_Robotics_Proxy_GetUserDeviceNameResponse));
-            AddProxyTransform(typeof(Drive.SetUserChannelNameQuery), new Transform(Robotics_Proxy_SetUserChannelNameQuery_TO_Robotics_SetUserChannelNameQuery));
+            AddProxyTransform(typeof(Proxy.SetUserChannelNameQuery), new Transform(Robotics_Proxy_SetUserChannelNameQuery_TO_Robotics_SetUserChannelNameQuery));
             AddSourceTransform(typeof(Robotics.SetUserChannelNameQuery), new Transform(Robotics_SetUserChannelNameQuery_TO_Robotics_Proxy_SetUserChannelNameQuery));
-            AddProxyTransform(typeof(Drive.GetUserChannelNameQuery), new Transform(Robotics_Proxy_GetUserChannelNameQuery_TO_Robotics_GetUserChannelNameQuery));
+            AddProxyTransform(typeof(Proxy.GetUserChannelNameQuery), new Transform(Robotics_Proxy_GetUserChannelNameQuery_TO_Robotics_GetUserChannelNameQuery));
             AddSourceTransform(typeof(Robotics.GetUserChannelNameQuery), new Transform(Robotics_GetUserChannelNameQuery_TO_Robotics_Proxy_GetUserChannelNameQuery));
-            AddProxyTransform(typeof(Drive.GetUserChannelNameResponse), new Transform(Robotics_Proxy_GetUserChannelNameResponse_TO_Robotics_GetUserChannelNameResponse));
+            AddProxyTransform(typeof(Proxy.GetUserChannelNameResponse), new Transform(Robotics_Proxy_GetUserChannelNameResponse_TO_Robotics_GetUserChannelNameResponse));
             AddSourceTransform(typeof(Robotics.GetUserChannelNameResponse), new Transform(Robotics_GetUserChannelNameResponse_TO_Robotics_Proxy_GetUserChannelNameResponse));
-            AddProxyTransform(typeof(Drive.SetRegisterValueQuery), new Transform(Robotics_Proxy_SetRegisterValueQuery_TO_Robotics_SetRegisterValueQuery));
+            AddProxyTransform(typeof(Proxy.SetRegisterValueQuery), new Transform(Robotics_Proxy_SetRegisterValueQuery_TO_Robotics_SetRegisterValueQuery));
             AddSourceTransform(typeof(Robotics.SetRegisterValueQuery), new Transform(Robotics_SetRegisterValueQuery_TO_Robotics_Proxy_SetRegisterValueQuery));
-            AddProxyTransform(typeof(Drive.GetRegisterValueQuery), new Transform(Robotics_Proxy_GetRegisterValueQuery_TO_Robotics_GetRegisterValueQuery));
+            AddProxyTransform(typeof(Proxy.GetRegisterValueQuery), new Transform(Robotics_Proxy_GetRegisterValueQuery_TO_Robotics_GetRegisterValueQuery));
             AddSourceTransform(typeof(Robotics.GetRegisterValueQuery), new Transform(Robotics_GetRegisterValueQuery_TO_Robotics_Proxy_GetRegisterValueQuery));
-            AddProxyTransform(typeof(Drive.GetRegisterValueResponse), new Transform(Robotics_Proxy_GetRegisterValueResponse_TO_Robotics_GetRegisterValueResponse));
+            AddProxyTransform(typeof(Proxy.GetRegisterValueResponse), new Transform(Robotics_Proxy_GetRegisterValueResponse_TO_Robotics_GetRegisterValueResponse));
             AddSourceTransform(typeof(Robotics.GetRegisterValueResponse), new Transform(Robotics_GetRegisterValueResponse_TO_Robotics_Proxy_GetRegisterValueResponse));
-            AddProxyTransform(typeof(Drive.SetSensorStatusQuery), new Transform(Robotics_Proxy_SetSensorStatusQuery_TO_Robotics_SetSensorStatusQuery));
+            AddProxyTransform(typeof(Proxy.SetSensorStatusQuery), new Transform(Robotics_Proxy_SetSensorStatusQuery_TO_Robotics_SetSensorStatusQuery));
             AddSourceTransform(typeof(Robotics.SetSensorStatusQuery), new Transform(Robotics_SetSensorStatusQuery_TO_Robotics_Proxy_SetSensorStatusQuery));
-            AddProxyTransform(typeof(Drive.GetSensorStatusQuery), new Transform(Robotics_Proxy_GetSensorStatusQuery_TO_Robotics_GetSensorStatusQuery));
+            AddProxyTransform(typeof(Proxy.GetSensorStatusQuery), new Transform(Robotics_Proxy_GetSensorStatusQuery_TO_Robotics_GetSensorStatusQuery));
             AddSourceTransform(typeof(Robotics.GetSensorStatusQuery), new Transform(Robotics_GetSensorStatusQuery_TO_Robotics_Proxy_GetSensorStatusQuery));
-            AddProxyTransform(typeof(Drive.GetSensorStatusResponse), new Transform(Robotics_Proxy_GetSensorStatusResponse_TO_Robotics_GetSensorStatusResponse));
+            AddProxyTransform(typeof(Proxy.GetSensorStatusResponse), new Transform(Robotics_Proxy_GetSensorStatusResponse_TO_Robotics_GetSensorStatusResponse));
             AddSourceTransform(typeof(Robotics.GetSensorStatusResponse), new Transform(Robotics_GetSensorStatusResponse_TO_Robotics_Proxy_GetSensorStatusResponse));
-            AddProxyTransform(typeof(Drive.SetSensitivityQuery), new Transform(Robotics_Proxy_SetSensitivityQuery_TO_Robotics_SetSensitivityQuery));
+            AddProxyTransform(typeof(Proxy.SetSensitivityQuery), new Transform(Robotics_Proxy_SetSensitivityQuery_TO_Robotics_SetSensitivityQuery));
             AddSourceTransform(typeof(Robotics.SetSensitivityQuery), new Transform(Robotics_SetSensitivityQuery_TO_Robotics_Proxy_SetSensitivityQuery));
-            AddProxyTransform(typeof(Drive.GetSensitivityQuery), new Transform(Robotics_Proxy_GetSensitivityQuery_TO_Robotics_GetSensitivityQuery));
+            AddProxyTransform(typeof(Proxy.GetSensitivityQuery), new Transform(Robotics_Proxy_GetSensitivityQuery_TO_Robotics_GetSensitivityQuery));
             AddSourceTransform(typeof(Robotics.GetSensitivityQuery), new Transform(Robotics_GetSensitivityQuery_TO_Robotics_Proxy_GetSensitivityQuery));
-            AddProxyTransform(typeof(Drive.GetSensitivityResponse), new Transform(Robotics_Proxy_GetSensitivityResponse_TO_Robotics_GetSensitivityResponse));
+            AddProxyTransform(typeof(Proxy.GetSensitivityResponse), new Transform(Robotics_Proxy_GetSensitivityResponse_TO_Robotics_GetSensitivityResponse));
             AddSourceTransform(typeof(Robotics.GetSensitivityResponse), new Transform(Robotics_GetSensitivityResponse_TO_Robotics_Proxy_GetSensitivityResponse));
-            AddProxyTransform(typeof(Drive.ResetToFactoryDefaultsQuery), new Transform(Robotics_Proxy_ResetToFactoryDefaultsQuery_TO_Robotics_ResetToFactoryDefaultsQuery));
+            AddProxyTransform(typeof(Proxy.ResetToFactoryDefaultsQuery), new Transform(Robotics_Proxy_ResetToFactoryDefaultsQuery_TO_Robotics_ResetToFactoryDefaultsQuery));
             AddSourceTransform(typeof(Robotics.ResetToFactoryDefaultsQuery), new Transform(Robotics_ResetToFactoryDefaultsQuery_TO_Robotics_Proxy_ResetToFactoryDefaultsQuery));
-            AddProxyTransform(typeof(Drive.SetReadModeQuery), new Transform(Robotics_Proxy_SetReadModeQuery_TO_Robotics_SetReadModeQuery));
+            AddProxyTransform(typeof(Proxy.SetReadModeQuery), new Transform(Robotics_Proxy_SetReadModeQuery_TO_Robotics_SetReadModeQuery));
             AddSourceTransform(typeof(Robotics.SetReadModeQuery), new Transform(Robotics_SetReadModeQuery_TO_Robotics_Proxy_SetReadModeQuery));
-            AddProxyTransform(typeof(Drive.GetReadModeQuery), new Transform(Robotics_Proxy_GetReadModeQuery_TO_Robotics_GetReadModeQuery));
+            AddProxyTransform(typeof(Proxy.GetReadModeQuery), new Transform(Robotics_Proxy_GetReadModeQuery_TO_Robotics_GetReadModeQuery));
             AddSourceTransform(typeof(Robotics.GetReadModeQuery), new Transform(Robotics_GetReadModeQuery_TO_Robotics_Proxy_GetReadModeQuery));
-            AddProxyTransform(typeof(Drive.GetReadModeResponse), new Transform(Robotics_Proxy_GetReadModeResponse_TO_Robotics_GetReadModeResponse));
+            AddProxyTransform(typeof(Proxy.GetReadModeResponse), new Transform(Robotics_Proxy_GetReadModeResponse_TO_Robotics_GetReadModeResponse));
             AddSourceTransform(typeof(Robotics.GetReadModeResponse), new Transform(Robotics_GetReadModeResponse_TO_Robotics_Proxy_GetReadModeResponse));
-            AddProxyTransform(typeof(Drive.SetOTPUserRegisterQuery), new Transform(Robotics_Proxy_SetOTPUserRegisterQuery_TO_Robotics_SetOTPUserRegisterQuery));
+            AddProxyTransform(typeof(Proxy.SetOTPUserRegisterQuery), new Transform(Robotics_Proxy_SetOTPUserRegisterQuery_TO_Robotics_SetOTPUserRegisterQuery));
             AddSourceTransform(typeof(Robotics.SetOTPUserRegisterQuery), new Transform(Robotics_SetOTPUserRegisterQuery_TO_Robotics_Proxy_SetOTPUserRegisterQuery));
-            AddProxyTransform(typeof(Drive.GetOTPUserRegisterQuery), new Transform(Robotics_Proxy_GetOTPUserRegisterQuery_TO_Robotics_GetOTPUserRegisterQuery));
+            AddProxyTransform(typeof(Proxy.GetOTPUserRegisterQuery), new Transform(Robotics_Proxy_GetOTPUserRegisterQuery_TO_Robotics_GetOTPUserRegisterQuery));
             AddSourceTransform(typeof(Robotics.GetOTPUserRegisterQuery), new Transform(Robotics_GetOTPUserRegisterQuery_TO_Robotics_Proxy_GetOTPUserRegisterQuery));
-            AddProxyTransform(typeof(Drive.GetOTPUserRegisterResponse), new Transform(Robotics_Proxy_GetOTPUserRegisterResponse_TO_Robotics_GetOTPUserRegisterResponse));
+            AddProxyTransform(typeof(Proxy.GetOTPUserRegisterResponse), new Transform(Robotics_Proxy_GetOTPUserRegisterResponse_TO_Robotics_GetOTPUserRegisterResponse));
             AddSourceTransform(typeof(Robotics.GetOTPUserRegisterResponse), new Transform(Robotics_GetOTPUserRegisterResponse_TO_Robotics_Proxy_GetOTPUserRegisterResponse));
-            AddProxyTransform(typeof(Drive.SetOTPFactoryRegisterQuery), new Transform(Robotics_Proxy_SetOTPFactoryRegisterQuery_TO_Robotics_SetOTPFactoryRegisterQuery));
+            AddProxyTransform(typeof(Proxy.SetOTPFactoryRegisterQuery), new Transform(Robotics_Proxy_SetOTPFactoryRegisterQuery_TO_Robotics_SetOTPFactoryRegisterQuery));
             AddSourceTransform(typeof(Robotics.SetOTPFactoryRegisterQuery), new Transform(Robotics_SetOTPFactoryRegisterQuery_TO_Robotics_Proxy_SetOTPFactoryRegisterQuery));
-            AddProxyTransform(typeof(Drive.GetOTPFactoryRegisterQuery), new Transform(Robotics_Proxy_GetOTPFactoryRegisterQuery_TO_Robotics_GetOTPFactoryRegisterQuery));
+            AddProxyTransform(typeof(Proxy.GetOTPFactoryRegisterQuery), new Transform(Robotics_Proxy_GetOTPFactoryRegisterQuery_TO_Robotics_GetOTPFactoryRegisterQuery));
             AddSourceTransform(typeof(Robotics.GetOTPFactoryRegisterQuery), new Transform(Robotics_GetOTPFactoryRegisterQuery_TO_Robotics_Proxy_GetOTPFactoryRegisterQuery));
-            AddProxyTransform(typeof(Drive.GetOTPFactoryRegisterResponse), new Transform(Robotics_Proxy_GetOTPFactoryRegisterResponse_TO_Robotics_GetOTPFactoryRegisterResponse));
+            AddProxyTransform(typeof(Proxy.GetOTPFactoryRegisterResponse), new Transform(Robotics_Proxy_GetOTPFactoryRegisterResponse_TO_Robotics_GetOTPFactoryRegisterResponse));
             AddSourceTransform(typeof(Robotics.GetOTPFactoryRegisterResponse), new Transform(Robotics_GetOTPFactoryRegisterResponse_TO_Robotics_Proxy_GetOTPFactoryRegisterResponse));
         }
 
@@ -108,7 +107,7 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_Oak_PState_TO_Robotics_Oak_PState(object transformFrom)
         {  
             Robotics.Oak_PState output = new Robotics.Oak_PState();
-            Drive.Oak_PState proxyData = (Drive.Oak_PState)transformFrom;
+            Proxy.Oak_PState proxyData = (Proxy.Oak_PState)transformFrom;
             output.UserDeviceName = proxyData.UserDeviceName;
             output.Temperature = proxyData.Temperature;
             output.Pressure = proxyData.Pressure;
@@ -123,7 +122,7 @@ namespace Dss.Transforms.TransformOak_P
         /// <returns></returns>
         public static object Robotics_Oak_PState_TO_Robotics_Proxy_Oak_PState(object transformFrom)
         {  
-            Drive.Oak_PState output = new Drive.Oak_PState();
+            Proxy.Oak_PState output = new Proxy.Oak_PState();
             Robotics.Oak_PState userData = (Robotics.Oak_PState)transformFrom;
             output.UserDeviceName = userData.UserDeviceName;
             output.Temperature = userData.Temperature;
@@ -137,7 +136,7 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_SetReportModeQuery_TO_Robotics_SetReportModeQuery(object transformFrom)
         {  
             Robotics.SetReportModeQuery output = new Robotics.SetReportModeQuery();
-            Drive.SetReportModeQuery proxyData = (Drive.SetReportModeQuery)transformFrom;
+            Proxy.SetReportModeQuery proxyData = (Proxy.SetReportModeQuery)transformFrom;
             output.VolatileMem = proxyData.VolatileMem;
             output.ReportMode = proxyData.ReportMode;
             return output;
@@ -150,7 +149,7 @@ namespace Dss.Transforms.TransformOak_P
         /// <returns></returns>
         public static object Robotics_SetReportModeQuery_TO_Robotics_Proxy_SetReportModeQuery(object transformFrom)
         {  
-            Drive.SetReportModeQuery output = new Drive.SetReportModeQuery();
+            Proxy.SetReportModeQuery output = new Proxy.SetReportModeQuery();
             Robotics.SetReportModeQuery userData = (Robotics.SetReportModeQuery)transformFrom;
             output.VolatileMem = userData.VolatileMem;
             output.ReportMode = userData.ReportMode;
@@ -167,7 +166,7 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_GetReportModeQuery_TO_Robotics_GetReportModeQuery(object transformFrom)
         {  
             Robotics.GetReportModeQuery output = new Robotics.GetReportModeQuery();
-            Drive.GetReportModeQuery proxyData = (Drive.GetReportModeQuery)transformFrom;
+            Proxy.GetReportModeQuery proxyData = (Proxy.GetReportModeQuery)transformFrom;
             output.VolatileMem = proxyData.VolatileMem;
             return output;
         }
@@ -179,7 +178,7 @@ namespace Dss.Transforms.TransformOak_P
         /// <returns></returns>
         public static object Robotics_GetReportModeQuery_TO_Robotics_Proxy_GetReportModeQuery(object transformFrom)
         {  
-            Drive.GetReportModeQuery output = new Drive.GetReportModeQuery();
+            Proxy.GetReportModeQuery output = new Proxy.GetReportModeQuery();
             Robotics.GetReportModeQuery userData = (Robotics.GetReportModeQuery)transformFrom;
             output.VolatileMem = userData.VolatileMem;
             return output;
@@ -190,14 +189,14 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_GetReportModeResponse_TO_Robotics_GetReportModeResponse(object transformFrom)
         {  
             Robotics.GetReportModeResponse output = new Robotics.GetReportModeResponse();
-            Drive.GetReportModeResponse proxyData = (Drive.GetReportModeResponse)transformFrom;
+            Proxy.GetReportModeResponse proxyData = (Proxy.GetReportModeResponse)transformFrom;
             output.ReportMode = proxyData.ReportMode;
             return output;
         }
 
         public static object Robotics_GetReportModeResponse_TO_Robotics_Proxy_GetReportModeResponse(object transformFrom)
         {  
-            Drive.GetReportModeResponse output = new Drive.GetReportModeResponse();
+            Proxy.GetReportModeResponse output = new Proxy.GetReportModeResponse();
             Robotics.GetReportModeResponse userData = (Robotics.GetReportModeResponse)transformFrom;
             output.ReportMode = userData.ReportMode;
             return output;
@@ -208,7 +207,7 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_SetLedModeQuery_TO_Robotics_SetLedModeQuery(object transformFrom)
         {  
             Robotics.SetLedModeQuery output = new Robotics.SetLedModeQuery();
-            Drive.SetLedModeQuery proxyData = (Drive.SetLedModeQuery)transformFrom;
+            Proxy.SetLedModeQuery proxyData = (Proxy.SetLedModeQuery)transformFrom;
             output.VolatileMem = proxyData.VolatileMem;
             output.LedMode = proxyData.LedMode;
             return output;
@@ -216,7 +215,7 @@ namespace Dss.Transforms.TransformOak_P
 
         public static object Robotics_SetLedModeQuery_TO_Robotics_Proxy_SetLedModeQuery(object transformFrom)
         {  
-            Drive.SetLedModeQuery output = new Drive.SetLedModeQuery();
+            Proxy.SetLedModeQuery output = new Proxy.SetLedModeQuery();
             Robotics.SetLedModeQuery userData = (Robotics.SetLedModeQuery)transformFrom;
             output.VolatileMem = userData.VolatileMem;
             output.LedMode = userData.LedMode;
@@ -228,14 +227,14 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_GetLedModeQuery_TO_Robotics_GetLedModeQuery(object transformFrom)
         { 
             Robotics.GetLedModeQuery output = new Robotics.GetLedModeQuery();
-            Drive.GetLedModeQuery proxyData = (Drive.GetLedModeQuery)transformFrom;
+            Proxy.GetLedModeQuery proxyData = (Proxy.GetLedModeQuery)transformFrom;
             output.VolatileMem = proxyData.VolatileMem;
             return output;
         }
 
         public static object Robotics_GetLedModeQuery_TO_Robotics_Proxy_GetLedModeQuery(object transformFrom)
         {   
-            Drive.GetLedModeQuery output = new Drive.GetLedModeQuery();
+            Proxy.GetLedModeQuery output = new Proxy.GetLedModeQuery();
             Robotics.GetLedModeQuery userData = (Robotics.GetLedModeQuery)transformFrom;
             output.VolatileMem = userData.VolatileMem;
             return output;
@@ -246,14 +245,14 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_GetLedModeResponse_TO_Robotics_GetLedModeResponse(object transformFrom)
         {  
             Robotics.GetLedModeResponse output = new Robotics.GetLedModeResponse();
-            Drive.GetLedModeResponse proxyData = (Drive.GetLedModeResponse)transformFrom;
+            Proxy.GetLedModeResponse proxyData = (Proxy.GetLedModeResponse)transformFrom;
             output.LedMode = proxyData.LedMode;
             return output;
         }
 
         public static object Robotics_GetLedModeResponse_TO_Robotics_Proxy_GetLedModeResponse(object transformFrom)
         {   
-            Drive.GetLedModeResponse output = new Drive.GetLedModeResponse();
+            Proxy.GetLedModeResponse output = new Proxy.GetLedModeResponse();
             Robotics.GetLedModeResponse userData = (Robotics.GetLedModeResponse)transformFrom;
             output.LedMode = userData.LedMode;
             return output;
@@ -264,14 +263,14 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_GetReportRateQuery_TO_Robotics_GetReportRateQuery(object transformFrom)
         { 
             Robotics.GetReportRateQuery output = new Robotics.GetReportRateQuery();
-            Drive.GetReportRateQuery proxyData = (Drive.GetReportRateQuery)transformFrom;
+            Proxy.GetReportRateQuery proxyData = (Proxy.GetReportRateQuery)transformFrom;
             output.VolatileMem = proxyData.VolatileMem;
             return output;
         }
 
         public static object Robotics_GetReportRateQuery_TO_Robotics_Proxy_GetReportRateQuery(object transformFrom)
         {   
-            Drive.GetReportRateQuery output = new Drive.GetReportRateQuery();
+            Proxy.GetReportRateQuery output = new Proxy.GetReportRateQuery();
             Robotics.GetReportRateQuery userData = (Robotics.GetReportRateQuery)transformFrom;
             output.VolatileMem = userData.VolatileMem;
             return output;
@@ -282,14 +281,14 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_GetReportRateResponse_TO_Robotics_GetReportRateResponse(object transformFrom)
         {  
             Robotics.GetReportRateResponse output = new Robotics.GetReportRateResponse();
-            Drive.GetReportRateResponse proxyData = (Drive.GetReportRateResponse)transformFrom;
+            Proxy.GetReportRateResponse proxyData = (Proxy.GetReportRateResponse)transformFrom;
             output.ReportRate = proxyData.ReportRate;
             return output;
         }
 
         public static object Robotics_GetReportRateResponse_TO_Robotics_Proxy_GetReportRateResponse(object transformFrom)
         {   
-            Drive.GetReportRateResponse output = new Drive.GetReportRateResponse();
+            Proxy.GetReportRateResponse output = new Proxy.GetReportRateResponse();
             Robotics.GetReportRateResponse userData = (Robotics.GetReportRateResponse)transformFrom;
             output.ReportRate = userData.ReportRate;
             return output;
@@ -300,7 +299,7 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_SetReportRateQuery_TO_Robotics_SetReportRateQuery(object transformFrom)
         {  
             Robotics.SetReportRateQuery output = new Robotics.SetReportRateQuery();
-            Drive.SetReportRateQuery proxyData = (Drive.SetReportRateQuery)transformFrom;
+            Proxy.SetReportRateQuery proxyData = (Proxy.SetReportRateQuery)transformFrom;
             output.ReportRate = proxyData.ReportRate;
             output.VolatileMem = proxyData.VolatileMem;
             return output;
@@ -308,7 +307,7 @@ namespace Dss.Transforms.TransformOak_P
 
         public static object Robotics_SetReportRateQuery_TO_Robotics_Proxy_SetReportRateQuery(object transformFrom)
         {  
-            Drive.SetReportRateQuery output = new Drive.SetReportRateQuery();
+            Proxy.SetReportRateQuery output = new Proxy.SetReportRateQuery();
             Robotics.SetReportRateQuery userData = (Robotics.SetReportRateQuery)transformFrom;
             output.ReportRate = userData.ReportRate;
             output.VolatileMem = userData.VolatileMem;
@@ -320,7 +319,7 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_SetSampleRateQuery_TO_Robotics_SetSampleRateQuery(object transformFrom)
         {  
             Robotics.SetSampleRateQuery output = new Robotics.SetSampleRateQuery();
-            Drive.SetSampleRateQuery proxyData = (Drive.SetSampleRateQuery)transformFrom;
+            Proxy.SetSampleRateQuery proxyData = (Proxy.SetSampleRateQuery)transformFrom;
             output.SampleRate = proxyData.SampleRate;
             output.VolatileMem = proxyData.VolatileMem;
             return output;
@@ -328,7 +327,7 @@ namespace Dss.Transforms.TransformOak_P
 
         public static object Robotics_SetSampleRateQuery_TO_Robotics_Proxy_SetSampleRateQuery(object transformFrom)
         {  
-            Drive.SetSampleRateQuery output = new Drive.SetSampleRateQuery();
+            Proxy.SetSampleRateQuery output = new Proxy.SetSampleRateQuery();
             Robotics.SetSampleRateQuery userData = (Robotics.SetSampleRateQuery)transformFrom;
             output.SampleRate = userData.SampleRate;
             output.VolatileMem = userData.VolatileMem;
@@ -340,14 +339,14 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_GetSampleRateQuery_TO_Robotics_GetSampleRateQuery(object transformFrom)
         { 
             Robotics.GetSampleRateQuery output = new Robotics.GetSampleRateQuery();
-            Drive.GetSampleRateQuery proxyData = (Drive.GetSampleRateQuery)transformFrom;
+            Proxy.GetSampleRateQuery proxyData = (Proxy.GetSampleRateQuery)transformFrom;
             output.VolatileMem = proxyData.VolatileMem;
             return output;
         }
 
         public static object Robotics_GetSampleRateQuery_TO_Robotics_Proxy_GetSampleRateQuery(object transformFrom)
         {   
-            Drive.GetSampleRateQuery output = new Drive.GetSampleRateQuery();
+            Proxy.GetSampleRateQuery output = new Proxy.GetSampleRateQuery();
             Robotics.GetSampleRateQuery userData = (Robotics.GetSampleRateQuery)transformFrom;
             output.VolatileMem = userData.VolatileMem;
             return output;
@@ -358,14 +357,14 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_GetSampleRateResponse_TO_Robotics_GetSampleRateResponse(object transformFrom)
         {  
             Robotics.GetSampleRateResponse output = new Robotics.GetSampleRateResponse();
-            Drive.GetSampleRateResponse proxyData = (Drive.GetSampleRateResponse)transformFrom;
+            Proxy.GetSampleRateResponse proxyData = (Proxy.GetSampleRateResponse)transformFrom;
             output.SampleRate = proxyData.SampleRate;
             return output;
         }
 
         public static object Robotics_GetSampleRateResponse_TO_Robotics_Proxy_GetSampleRateResponse(object transformFrom)
         {   
-            Drive.GetSampleRateResponse output = new Drive.GetSampleRateResponse();
+            Proxy.GetSampleRateResponse output = new Proxy.GetSampleRateResponse();
             Robotics.GetSampleRateResponse userData = (Robotics.GetSampleRateResponse)transformFrom;
             output.SampleRate = userData.SampleRate;
             return output;
@@ -376,7 +375,7 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_SetUserDeviceNameQuery_TO_Robotics_SetUserDeviceNameQuery(object transformFrom)
         {  
             Robotics.SetUserDeviceNameQuery output = new Robotics.SetUserDeviceNameQuery();
-            Drive.SetUserDeviceNameQuery proxyData = (Drive.SetUserDeviceNameQuery)transformFrom;
+            Proxy.SetUserDeviceNameQuery proxyData = (Proxy.SetUserDeviceNameQuery)transformFrom;
             output.UserDeviceName = proxyData.UserDeviceName;
             output.VolatileMem = proxyData.VolatileMem;
             return output;
@@ -384,7 +383,7 @@ namespace Dss.Transforms.TransformOak_P
 
         public static object Robotics_SetUserDeviceNameQuery_TO_Robotics_Proxy_SetUserDeviceNameQuery(object transformFrom)
         {  
-            Drive.SetUserDeviceNameQuery output = new Drive.SetUserDeviceNameQuery();
+            Proxy.SetUserDeviceNameQuery output = new Proxy.SetUserDeviceNameQuery();
             Robotics.SetUserDeviceNameQuery userData = (Robotics.SetUserDeviceNameQuery)transformFrom;
             output.UserDeviceName = userData.UserDeviceName;
             output.VolatileMem = userData.VolatileMem;
@@ -396,14 +395,14 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_GetUserDeviceNameQuery_TO_Robotics_GetUserDeviceNameQuery(object transformFrom)
         {  
             Robotics.GetUserDeviceNameQuery output = new Robotics.GetUserDeviceNameQuery();
-            Drive.GetUserDeviceNameQuery proxyData = (Drive.GetUserDeviceNameQuery)transformFrom;
+            Proxy.GetUserDeviceNameQuery proxyData = (Proxy.GetUserDeviceNameQuery)transformFrom;
             output.VolatileMem = proxyData.VolatileMem;
             return output;
         }
 
         public static object Robotics_GetUserDeviceNameQuery_TO_Robotics_Proxy_GetUserDeviceNameQuery(object transformFrom)
         {  
-            Drive.GetUserDeviceNameQuery output = new Drive.GetUserDeviceNameQuery();
+            Proxy.GetUserDeviceNameQuery output = new Proxy.GetUserDeviceNameQuery();
             Robotics.GetUserDeviceNameQuery userData = (Robotics.GetUserDeviceNameQuery)transformFrom;
             output.VolatileMem = userData.VolatileMem;
             return output;
@@ -414,14 +413,14 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_GetUserDeviceNameResponse_TO_Robotics_GetUserDeviceNameResponse(object transformFrom)
         {  
             Robotics.GetUserDeviceNameResponse output = new Robotics.GetUserDeviceNameResponse();
-            Drive.GetUserDeviceNameResponse proxyData = (Drive.GetUserDeviceNameResponse)transformFrom;
+            Proxy.GetUserDeviceNameResponse proxyData = (Proxy.GetUserDeviceNameResponse)transformFrom;
             output.UserDeviceName = proxyData.UserDeviceName;
             return output;
         }
 
         public static object Robotics_GetUserDeviceNameResponse_TO_Robotics_Proxy_GetUserDeviceNameResponse(object transformFrom)
         {   
-            Drive.GetUserDeviceNameResponse output = new Drive.GetUserDeviceNameResponse();
+            Proxy.GetUserDeviceNameResponse output = new Proxy.GetUserDeviceNameResponse();
             Robotics.GetUserDeviceNameResponse userData = (Robotics.GetUserDeviceNameResponse)transformFrom;
             output.UserDeviceName = userData.UserDeviceName;
             return output;
@@ -432,7 +431,7 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_SetUserChannelNameQuery_TO_Robotics_SetUserChannelNameQuery(object transformFrom)
         {  
             Robotics.SetUserChannelNameQuery output = new Robotics.SetUserChannelNameQuery();
-            Drive.SetUserChannelNameQuery proxyData = (Drive.SetUserChannelNameQuery)transformFrom;
+            Proxy.SetUserChannelNameQuery proxyData = (Proxy.SetUserChannelNameQuery)transformFrom;
             output.Channel = proxyData.Channel;
             output.UserChannelName = proxyData.UserChannelName;
             output.VolatileMem = proxyData.VolatileMem;
@@ -441,7 +440,7 @@ namespace Dss.Transforms.TransformOak_P
 
         public static object Robotics_SetUserChannelNameQuery_TO_Robotics_Proxy_SetUserChannelNameQuery(object transformFrom)
         {  
-            Drive.SetUserChannelNameQuery output = new Drive.SetUserChannelNameQuery();
+            Proxy.SetUserChannelNameQuery output = new Proxy.SetUserChannelNameQuery();
             Robotics.SetUserChannelNameQuery userData = (Robotics.SetUserChannelNameQuery)transformFrom;
             output.Channel = userData.Channel;
             output.UserChannelName = userData.UserChannelName;
@@ -454,7 +453,7 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_GetUserChannelNameQuery_TO_Robotics_GetUserChannelNameQuery(object transformFrom)
         {  
             Robotics.GetUserChannelNameQuery output = new Robotics.GetUserChannelNameQuery();
-            Drive.GetUserChannelNameQuery proxyData = (Drive.GetUserChannelNameQuery)transformFrom;
+            Proxy.GetUserChannelNameQuery proxyData = (Proxy.GetUserChannelNameQuery)transformFrom;
             output.Channel = proxyData.Channel;
             output.VolatileMem = proxyData.VolatileMem;
             return output;
@@ -462,7 +461,7 @@ namespace Dss.Transforms.TransformOak_P
 
         public static object Robotics_GetUserChannelNameQuery_TO_Robotics_Proxy_GetUserChannelNameQuery(object transformFrom)
         {  
-            Drive.GetUserChannelNameQuery output = new Drive.GetUserChannelNameQuery();
+            Proxy.GetUserChannelNameQuery output = new Proxy.GetUserChannelNameQuery();
             Robotics.GetUserChannelNameQuery userData = (Robotics.GetUserChannelNameQuery)transformFrom;
             output.Channel = userData.Channel;
             output.VolatileMem = userData.VolatileMem;
@@ -474,14 +473,14 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_GetUserChannelNameResponse_TO_Robotics_GetUserChannelNameResponse(object transformFrom)
         {  
             Robotics.GetUserChannelNameResponse output = new Robotics.GetUserChannelNameResponse();
-            Drive.GetUserChannelNameResponse proxyData = (Drive.GetUserChannelNameResponse)transformFrom;
+            Proxy.GetUserChannelNameResponse proxyData = (Proxy.GetUserChannelNameResponse)transformFrom;
             output.UserChannelName = proxyData.UserChannelName;
             return output;
         }
 
         public static object Robotics_GetUserChannelNameResponse_TO_Robotics_Proxy_GetUserChannelNameResponse(object transformFrom)
         {   
-            Drive.GetUserChannelNameResponse output = new Drive.GetUserChannelNameResponse();
+            Proxy.GetUserChannelNameResponse output = new Proxy.GetUserChannelNameResponse();
             Robotics.GetUserChannelNameResponse userData = (Robotics.GetUserChannelNameResponse)transformFrom;
             output.UserChannelName = userData.UserChannelName;
             return output;
@@ -492,7 +491,7 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_SetRegisterValueQuery_TO_Robotics_SetRegisterValueQuery(object transformFrom)
         {  
             Robotics.SetRegisterValueQuery output = new Robotics.SetRegisterValueQuery();
-            Drive.SetRegisterValueQuery proxyData = (Drive.SetRegisterValueQuery)transformFrom;
+            Proxy.SetRegisterValueQuery proxyData = (Proxy.SetRegisterValueQuery)transformFrom;
             output.Address = proxyData.Address;
             output.Value = proxyData.Value;
             return output;
@@ -500,7 +499,7 @@ namespace Dss.Transforms.TransformOak_P
 
         public static object Robotics_SetRegisterValueQuery_TO_Robotics_Proxy_SetRegisterValueQuery(object transformFrom)
         {  
-            Drive.SetRegisterValueQuery output = new Drive.SetRegisterValueQuery();
+            Proxy.SetRegisterValueQuery output = new Proxy.SetRegisterValueQuery();
             Robotics.SetRegisterValueQuery userData = (Robotics.SetRegisterValueQuery)transformFrom;
             output.Address = userData.Address;
             output.Value = userData.Value;
@@ -512,14 +511,14 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_GetRegisterValueQuery_TO_Robotics_GetRegisterValueQuery(object transformFrom)
         {  
             Robotics.GetRegisterValueQuery output = new Robotics.GetRegisterValueQuery();
-            Drive.GetRegisterValueQuery proxyData = (Drive.GetRegisterValueQuery)transformFrom;
+            Proxy.GetRegisterValueQuery proxyData = (Proxy.GetRegisterValueQuery)transformFrom;
             output.Address = proxyData.Address;
             return output;
         }
 
         public static object Robotics_GetRegisterValueQuery_TO_Robotics_Proxy_GetRegisterValueQuery(object transformFrom)
         {  
-            Drive.GetRegisterValueQuery output = new Drive.GetRegisterValueQuery();
+            Proxy.GetRegisterValueQuery output = new Proxy.GetRegisterValueQuery();
             Robotics.GetRegisterValueQuery userData = (Robotics.GetRegisterValueQuery)transformFrom;
             output.Address = userData.Address;
             return output;
@@ -530,14 +529,14 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_GetRegisterValueResponse_TO_Robotics_GetRegisterValueResponse(object transformFrom)
         {  
             Robotics.GetRegisterValueResponse output = new Robotics.GetRegisterValueResponse();
-            Drive.GetRegisterValueResponse proxyData = (Drive.GetRegisterValueResponse)transformFrom;
+            Proxy.GetRegisterValueResponse proxyData = (Proxy.GetRegisterValueResponse)transformFrom;
             output.Value = proxyData.Value;
             return output;
         }
 
         public static object Robotics_GetRegisterValueResponse_TO_Robotics_Proxy_GetRegisterValueResponse(object transformFrom)
         {   
-            Drive.GetRegisterValueResponse output = new Drive.GetRegisterValueResponse();
+            Proxy.GetRegisterValueResponse output = new Proxy.GetRegisterValueResponse();
             Robotics.GetRegisterValueResponse userData = (Robotics.GetRegisterValueResponse)transformFrom;
             output.Value = userData.Value;
             return output;
@@ -548,7 +547,7 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_SetSensorStatusQuery_TO_Robotics_SetSensorStatusQuery(object transformFrom)
         {  
             Robotics.SetSensorStatusQuery output = new Robotics.SetSensorStatusQuery();
-            Drive.SetSensorStatusQuery proxyData = (Drive.SetSensorStatusQuery)transformFrom;
+            Proxy.SetSensorStatusQuery proxyData = (Proxy.SetSensorStatusQuery)transformFrom;
             output.SensorStatus = proxyData.SensorStatus;
             output.VolatileMem = proxyData.VolatileMem;
             return output;
@@ -556,7 +555,7 @@ namespace Dss.Transforms.TransformOak_P
 
         public static object Robotics_SetSensorStatusQuery_TO_Robotics_Proxy_SetSensorStatusQuery(object transformFrom)
         {  
-            Drive.SetSensorStatusQuery output = new Drive.SetSensorStatusQuery();
+            Proxy.SetSensorStatusQuery output = new Proxy.SetSensorStatusQuery();
             Robotics.SetSensorStatusQuery userData = (Robotics.SetSensorStatusQuery)transformFrom;
             output.SensorStatus = userData.SensorStatus;
             output.VolatileMem = userData.VolatileMem;
@@ -568,14 +567,14 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_GetSensorStatusQuery_TO_Robotics_GetSensorStatusQuery(object transformFrom)
         {  
             Robotics.GetSensorStatusQuery output = new Robotics.GetSensorStatusQuery();
-            Drive.GetSensorStatusQuery proxyData = (Drive.GetSensorStatusQuery)transformFrom;
+            Proxy.GetSensorStatusQuery proxyData = (Proxy.GetSensorStatusQuery)transformFrom;
             output.VolatileMem = proxyData.VolatileMem;
             return output;
         }
 
         public static object Robotics_GetSensorStatusQuery_TO_Robotics_Proxy_GetSensorStatusQuery(object transformFrom)
         {  
-            Drive.GetSensorStatusQuery output = new Drive.GetSensorStatusQuery();
+            Proxy.GetSensorStatusQuery output = new Proxy.GetSensorStatusQuery();
             Robotics.GetSensorStatusQuery userData = (Robotics.GetSensorStatusQuery)transformFrom;
             output.VolatileMem = userData.VolatileMem;
             return output;
@@ -586,14 +585,14 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_GetSensorStatusResponse_TO_Robotics_GetSensorStatusResponse(object transformFrom)
         {  
             Robotics.GetSensorStatusResponse output = new Robotics.GetSensorStatusResponse();
-            Drive.GetSensorStatusResponse proxyData = (Drive.GetSensorStatusResponse)transformFrom;
+            Proxy.GetSensorStatusResponse proxyData = (Proxy.GetSensorStatusResponse)transformFrom;
             output.SensorStatus = proxyData.SensorStatus;
             return output;
         }
 
         public static object Robotics_GetSensorStatusResponse_TO_Robotics_Proxy_GetSensorStatusResponse(object transformFrom)
         {   
-            Drive.GetSensorStatusResponse output = new Drive.GetSensorStatusResponse();
+            Proxy.GetSensorStatusResponse output = new Proxy.GetSensorStatusResponse();
             Robotics.GetSensorStatusResponse userData = (Robotics.GetSensorStatusResponse)transformFrom;
             output.SensorStatus = userData.SensorStatus;
             return output;
@@ -604,7 +603,7 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_SetSensitivityQuery_TO_Robotics_SetSensitivityQuery(object transformFrom)
         {  
             Robotics.SetSensitivityQuery output = new Robotics.SetSensitivityQuery();
-            Drive.SetSensitivityQuery proxyData = (Drive.SetSensitivityQuery)transformFrom;
+            Proxy.SetSensitivityQuery proxyData = (Proxy.SetSensitivityQuery)transformFrom;
             output.Sensitivity = proxyData.Sensitivity;
             output.VolatileMem = proxyData.VolatileMem;
             return output;
@@ -612,7 +611,7 @@ namespace Dss.Transforms.TransformOak_P
 
         public static object Robotics_SetSensitivityQuery_TO_Robotics_Proxy_SetSensitivityQuery(object transformFrom)
         {  
-            Drive.SetSensitivityQuery output = new Drive.SetSensitivityQuery();
+            Proxy.SetSensitivityQuery output = new Proxy.SetSensitivityQuery();
             Robotics.SetSensitivityQuery userData = (Robotics.SetSensitivityQuery)transformFrom;
             output.Sensitivity = userData.Sensitivity;
             output.VolatileMem = userData.VolatileMem;
@@ -624,14 +623,14 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_GetSensitivityQuery_TO_Robotics_GetSensitivityQuery(object transformFrom)
         {  
             Robotics.GetSensitivityQuery output = new Robotics.GetSensitivityQuery();
-            Drive.GetSensitivityQuery proxyData = (Drive.GetSensitivityQuery)transformFrom;
+            Proxy.GetSensitivityQuery proxyData = (Proxy.GetSensitivityQuery)transformFrom;
             output.VolatileMem = proxyData.VolatileMem;
             return output;
         }
 
         public static object Robotics_GetSensitivityQuery_TO_Robotics_Proxy_GetSensitivityQuery(object transformFrom)
         {  
-            Drive.GetSensitivityQuery output = new Drive.GetSensitivityQuery();
+            Proxy.GetSensitivityQuery output = new Proxy.GetSensitivityQuery();
             Robotics.GetSensitivityQuery userData = (Robotics.GetSensitivityQuery)transformFrom;
             output.VolatileMem = userData.VolatileMem;
             return output;
@@ -642,14 +641,14 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_GetSensitivityResponse_TO_Robotics_GetSensitivityResponse(object transformFrom)
         {  
             Robotics.GetSensitivityResponse output = new Robotics.GetSensitivityResponse();
-            Drive.GetSensitivityResponse proxyData = (Drive.GetSensitivityResponse)transformFrom;
+            Proxy.GetSensitivityResponse proxyData = (Proxy.GetSensitivityResponse)transformFrom;
             output.Sensitivity = proxyData.Sensitivity;
             return output;
         }
 
         public static object Robotics_GetSensitivityResponse_TO_Robotics_Proxy_GetSensitivityResponse(object transformFrom)
         {   
-            Drive.GetSensitivityResponse output = new Drive.GetSensitivityResponse();
+            Proxy.GetSensitivityResponse output = new Proxy.GetSensitivityResponse();
             Robotics.GetSensitivityResponse userData = (Robotics.GetSensitivityResponse)transformFrom;
             output.Sensitivity = userData.Sensitivity;
             return output;
@@ -657,18 +656,18 @@ namespace Dss.Transforms.TransformOak_P
         #endregion
          #region UserResetToFactoryDefaultsQuery
        
-        static Drive.ResetToFactoryDefaultsQuery _cachedInstance0 = new Drive.ResetToFactoryDefaultsQuery();
+        static Proxy.ResetToFactoryDefaultsQuery _cachedProxyInstance = new Proxy.ResetToFactoryDefaultsQuery();
 
         public static object Robotics_Proxy_ResetToFactoryDefaultsQuery_TO_Robotics_ResetToFactoryDefaultsQuery(object transformFrom)
         {  
-            return _cachedInstance;
+            return _cachedServiceInstance;
         }
 
-        static Robotics.ResetToFactoryDefaultsQuery _cachedInstance = new Robotics.ResetToFactoryDefaultsQuery();
+        static Robotics.ResetToFactoryDefaultsQuery _cachedServiceInstance = new Robotics.ResetToFactoryDefaultsQuery();
 
         public static object Robotics_ResetToFactoryDefaultsQuery_TO_Robotics_Proxy_ResetToFactoryDefaultsQuery(object transformFrom)
         {  
-            return _cachedInstance0;
+            return _cachedProxyInstance;
         }
         #endregion
          #region UserSetReadModeQuery
@@ -676,7 +675,7 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_SetReadModeQuery_TO_Robotics_SetReadModeQuery(object transformFrom)
         {  
             Robotics.SetReadModeQuery output = new Robotics.SetReadModeQuery();
-            Drive.SetReadModeQuery proxyData = (Drive.SetReadModeQuery)transformFrom;
+            Proxy.SetReadModeQuery proxyData = (Proxy.SetReadModeQuery)transformFrom;
             output.ReadMode = proxyData.ReadMode;
             output.VolatileMem = proxyData.VolatileMem;
             return output;
@@ -684,7 +683,7 @@ namespace Dss.Transforms.TransformOak_P
 
         public static object Robotics_SetReadModeQuery_TO_Robotics_Proxy_SetReadModeQuery(object transformFrom)
         {  
-            Drive.SetReadModeQuery output = new Drive.SetReadModeQuery();
+            Proxy.SetReadModeQuery output = new Proxy.SetReadModeQuery();
             Robotics.SetReadModeQuery userData = (Robotics.SetReadModeQuery)transformFrom;
             output.ReadMode = userData.ReadMode;
             output.VolatileMem = userData.VolatileMem;
@@ -696,14 +695,14 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_GetReadModeQuery_TO_Robotics_GetReadModeQuery(object transformFrom)
         {  
             Robotics.GetReadModeQuery output = new Robotics.GetReadModeQuery();
-            Drive.GetReadModeQuery proxyData = (Drive.GetReadModeQuery)transformFrom;
+            Proxy.GetReadModeQuery proxyData = (Proxy.GetReadModeQuery)transformFrom;
             output.VolatileMem = proxyData.VolatileMem;
             return output;
         }
 
         public static object Robotics_GetReadModeQuery_TO_Robotics_Proxy_GetReadModeQuery(object transformFrom)
         {  
-            Drive.GetReadModeQuery output = new Drive.GetReadModeQuery();
+            Proxy.GetReadModeQuery output = new Proxy.GetReadModeQuery();
             Robotics.GetReadModeQuery userData = (Robotics.GetReadModeQuery)transformFrom;
             output.VolatileMem = userData.VolatileMem;
             return output;
@@ -714,14 +713,14 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_GetReadModeResponse_TO_Robotics_GetReadModeResponse(object transformFrom)
         {  
             Robotics.GetReadModeResponse output = new Robotics.GetReadModeResponse();
-            Drive.GetReadModeResponse proxyData = (Drive.GetReadModeResponse)transformFrom;
+            Proxy.GetReadModeResponse proxyData = (Proxy.GetReadModeResponse)transformFrom;
             output.ReadMode = proxyData.ReadMode;
             return output;
         }
 
         public static object Robotics_GetReadModeResponse_TO_Robotics_Proxy_GetReadModeResponse(object transformFrom)
         {   
-            Drive.GetReadModeResponse output = new Drive.GetReadModeResponse();
+            Proxy.GetReadModeResponse output = new Proxy.GetReadModeResponse();
             Robotics.GetReadModeResponse userData = (Robotics.GetReadModeResponse)transformFrom;
             output.ReadMode = userData.ReadMode;
             return output;
@@ -732,7 +731,7 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_SetOTPUserRegisterQuery_TO_Robotics_SetOTPUserRegisterQuery(object transformFrom)
         {  
             Robotics.SetOTPUserRegisterQuery output = new Robotics.SetOTPUserRegisterQuery();
-            Drive.SetOTPUserRegisterQuery proxyData = (Drive.SetOTPUserRegisterQuery)transformFrom;
+            Proxy.SetOTPUserRegisterQuery proxyData = (Proxy.SetOTPUserRegisterQuery)transformFrom;
             output.OTPUserRegister = proxyData.OTPUserRegister;
             output.VolatileMem = proxyData.VolatileMem;
             return output;
@@ -740,7 +739,7 @@ namespace Dss.Transforms.TransformOak_P
 
         public static object Robotics_SetOTPUserRegisterQuery_TO_Robotics_Proxy_SetOTPUserRegisterQuery(object transformFrom)
         {  
-            Drive.SetOTPUserRegisterQuery output = new Drive.SetOTPUserRegisterQuery();
+            Proxy.SetOTPUserRegisterQuery output = new Proxy.SetOTPUserRegisterQuery();
             Robotics.SetOTPUserRegisterQuery userData = (Robotics.SetOTPUserRegisterQuery)transformFrom;
             output.OTPUserRegister = userData.OTPUserRegister;
             output.VolatileMem = userData.VolatileMem;
@@ -752,14 +751,14 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_GetOTPUserRegisterQuery_TO_Robotics_GetOTPUserRegisterQuery(object transformFrom)
         {  
             Robotics.GetOTPUserRegisterQuery output = new Robotics.GetOTPUserRegisterQuery();
-            Drive.GetOTPUserRegisterQuery proxyData = (Drive.GetOTPUserRegisterQuery)transformFrom;
+            Proxy.GetOTPUserRegisterQuery proxyData = (Proxy.GetOTPUserRegisterQuery)transformFrom;
             output.VolatileMem = proxyData.VolatileMem;
             return output;
         }
 
         public static object Robotics_GetOTPUserRegisterQuery_TO_Robotics_Proxy_GetOTPUserRegisterQuery(object transformFrom)
         {  
-            Drive.GetOTPUserRegisterQuery output = new Drive.GetOTPUserRegisterQuery();
+            Proxy.GetOTPUserRegisterQuery output = new Proxy.GetOTPUserRegisterQuery();
             Robotics.GetOTPUserRegisterQuery userData = (Robotics.GetOTPUserRegisterQuery)transformFrom;
             output.VolatileMem = userData.VolatileMem;
             return output;
@@ -770,14 +769,14 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_GetOTPUserRegisterResponse_TO_Robotics_GetOTPUserRegisterResponse(object transformFrom)
         {  
             Robotics.GetOTPUserRegisterResponse output = new Robotics.GetOTPUserRegisterResponse();
-            Drive.GetOTPUserRegisterResponse proxyData = (Drive.GetOTPUserRegisterResponse)transformFrom;
+            Proxy.GetOTPUserRegisterResponse proxyData = (Proxy.GetOTPUserRegisterResponse)transformFrom;
             output.OTPUserRegister = proxyData.OTPUserRegister;
             return output;
         }
 
         public static object Robotics_GetOTPUserRegisterResponse_TO_Robotics_Proxy_GetOTPUserRegisterResponse(object transformFrom)
         {   
-            Drive.GetOTPUserRegisterResponse output = new Drive.GetOTPUserRegisterResponse();
+            Proxy.GetOTPUserRegisterResponse output = new Proxy.GetOTPUserRegisterResponse();
             Robotics.GetOTPUserRegisterResponse userData = (Robotics.GetOTPUserRegisterResponse)transformFrom;
             output.OTPUserRegister = userData.OTPUserRegister;
             return output;
@@ -788,7 +787,7 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_SetOTPFactoryRegisterQuery_TO_Robotics_SetOTPFactoryRegisterQuery(object transformFrom)
         {  
             Robotics.SetOTPFactoryRegisterQuery output = new Robotics.SetOTPFactoryRegisterQuery();
-            Drive.SetOTPFactoryRegisterQuery proxyData = (Drive.SetOTPFactoryRegisterQuery)transformFrom;
+            Proxy.SetOTPFactoryRegisterQuery proxyData = (Proxy.SetOTPFactoryRegisterQuery)transformFrom;
             output.OTPFactoryRegister = proxyData.OTPFactoryRegister;
             output.VolatileMem = proxyData.VolatileMem;
             return output;
@@ -796,7 +795,7 @@ namespace Dss.Transforms.TransformOak_P
 
         public static object Robotics_SetOTPFactoryRegisterQuery_TO_Robotics_Proxy_SetOTPFactoryRegisterQuery(object transformFrom)
         {  
-            Drive.SetOTPFactoryRegisterQuery output = new Drive.SetOTPFactoryRegisterQuery();
+            Proxy.SetOTPFactoryRegisterQuery output = new Proxy.SetOTPFactoryRegisterQuery();
             Robotics.SetOTPFactoryRegisterQuery userData = (Robotics.SetOTPFactoryRegisterQuery)transformFrom;
             output.OTPFactoryRegister = userData.OTPFactoryRegister;
             output.VolatileMem = userData.VolatileMem;
@@ -808,14 +807,14 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_GetOTPFactoryRegisterQuery_TO_Robotics_GetOTPFactoryRegisterQuery(object transformFrom)
         {  
             Robotics.GetOTPFactoryRegisterQuery output = new Robotics.GetOTPFactoryRegisterQuery();
-            Drive.GetOTPFactoryRegisterQuery proxyData = (Drive.GetOTPFactoryRegisterQuery)transformFrom;
+            Proxy.GetOTPFactoryRegisterQuery proxyData = (Proxy.GetOTPFactoryRegisterQuery)transformFrom;
             output.VolatileMem = proxyData.VolatileMem;
             return output;
         }
 
         public static object Robotics_GetOTPFactoryRegisterQuery_TO_Robotics_Proxy_GetOTPFactoryRegisterQuery(object transformFrom)
         {  
-            Drive.GetOTPFactoryRegisterQuery output = new Drive.GetOTPFactoryRegisterQuery();
+            Proxy.GetOTPFactoryRegisterQuery output = new Proxy.GetOTPFactoryRegisterQuery();
             Robotics.GetOTPFactoryRegisterQuery userData = (Robotics.GetOTPFactoryRegisterQuery)transformFrom;
             output.VolatileMem = userData.VolatileMem;
             return output;
@@ -826,14 +825,14 @@ namespace Dss.Transforms.TransformOak_P
         public static object Robotics_Proxy_GetOTPFactoryRegisterResponse_TO_Robotics_GetOTPFactoryRegisterResponse(object transformFrom)
         {  
             Robotics.GetOTPFactoryRegisterResponse output = new Robotics.GetOTPFactoryRegisterResponse();
-            Drive.GetOTPFactoryRegisterResponse proxyData = (Drive.GetOTPFactoryRegisterResponse)transformFrom;
+            Proxy.GetOTPFactoryRegisterResponse proxyData = (Proxy.GetOTPFactoryRegisterResponse)transformFrom;
             output.OTPFactoryRegister = proxyData.OTPFactoryRegister;
             return output;
         }
 
         public static object Robotics_GetOTPFactoryRegisterResponse_TO_Robotics_Proxy_GetOTPFactoryRegisterResponse(object transformFrom)
         {   
-            Drive.GetOTPFactoryRegisterResponse output = new Drive.GetOTPFactoryRegisterResponse();
+            Proxy.GetOTPFactoryRegisterResponse output = new Proxy.GetOTPFactoryRegisterResponse();
             Robotics.GetOTPFactoryRegisterResponse userData = (Robotics.GetOTPFactoryRegisterResponse)transformFrom;
             output.OTPFactoryRegister = userData.OTPFactoryRegister;
             return output;
