@@ -183,11 +183,6 @@ namespace Microsoft.Dss.ServiceModel.Dssp
     public class DsspServiceCreationPort
     {
     }
-
-    // aliased by the proxy, nothing used from it
-    public static class SubscribeProtocol
-    {
-    }
 }
 
 namespace Microsoft.Dss.Core.DsspHttp
@@ -213,10 +208,5 @@ namespace Microsoft.Dss.Core.DsspHttp
         }
 
         public object Body { get; private set; }
-    }
-
-    // aliased by the proxy, nothing used from it
-    public static class HtmlPrefixHelpers
-    {
     }
 }

@@ -7,8 +7,6 @@ using System.ComponentModel;
 using System.IO;
 using System.Xml.Serialization;
 using Microsoft.Dss.ServiceModel.Dssp;
-using pxhelp = Microsoft.Dss.Core.DsspHttp.HtmlPrefixHelpers;
-using SP = Microsoft.Dss.ServiceModel.Dssp.SubscribeProtocol;
 
 namespace Robotics.Proxy
 {

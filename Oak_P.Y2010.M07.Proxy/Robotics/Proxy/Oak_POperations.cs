@@ -5,7 +5,6 @@ using Microsoft.Dss.ServiceModel.Dssp;
 using Microsoft.Ccr.Core;
 using Microsoft.Dss.Core;
 using W3C.Soap;
-using xml = System.Xml;
 using Microsoft.Dss.Core.Utilities;
 
 namespace Robotics.Proxy
