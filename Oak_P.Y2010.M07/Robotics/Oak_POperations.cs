@@ -80,7 +80,7 @@ namespace Robotics
     [Description("Get the LED mode of the device")]
     [DisplayName("GetLedMode")]
     [XmlType(IncludeInSchema = false)]
-    public class GetLedMode : Update<GetLedModeQuery, PortSet<GetLedModeResponse, Fault>>
+    public class GetLedMode : Query<GetLedModeQuery, PortSet<GetLedModeResponse, Fault>>
     {
         public GetLedMode() : base()
         {
